@@ -1,0 +1,25 @@
+/*
+ * The flags that the browser passes with a new window (NewWindow3's dwFlags, the NWMF values).
+ */
+using System;
+
+namespace ExtendedControl
+{
+    /// <summary>
+    /// 新窗口的打开方式
+    /// </summary>
+    [Flags]
+    public enum UrlContext
+    {
+        None = 0x0,
+        Unloading = 0x1,
+        UserInited = 0x2,
+        First = 0x4,
+        OverrideKey = 0x8,
+        ShowHelp = 0x10,
+        HtmlDialog = 0x20,
+        FromDialogChild = 0x40,
+        UserRequested = 0x80,
+        UserAllowed = 0x100
+    }
+}
