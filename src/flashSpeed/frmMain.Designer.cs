@@ -71,10 +71,9 @@ namespace flashSpeed
             // 
             this.speedController.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.speedController.BackColor = System.Drawing.Color.Transparent;
-            this.speedController.Location = new System.Drawing.Point(459, 537);
+            this.speedController.Location = new System.Drawing.Point(442, 537);
             this.speedController.MinimumSize = new System.Drawing.Size(300, 18);
             this.speedController.Name = "speedController";
-            this.speedController.Size = new System.Drawing.Size(327, 19);
             this.speedController.TabIndex = 0;
             // 
             // ewb_Flash
