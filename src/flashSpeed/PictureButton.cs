@@ -169,23 +169,27 @@ namespace flashSpeed
             // alpha; with no OverImage, only Image and text appear.
             if (_OverImage != null)
             {
-                System.Drawing.Bitmap bit = new System.Drawing.Bitmap(_OverImage);
-                this.Parent.Text = OverImage.ToString();
-                ChangePictureAlpha(pe.Graphics, bit, i);
+                using (System.Drawing.Bitmap bit = new System.Drawing.Bitmap(_OverImage))
+                {
+                    ChangePictureAlpha(pe.Graphics, bit, i);
+                }
             }
             if (!string.IsNullOrEmpty(this.Text))
             {
-                Font f = new System.Drawing.Font("宋体",9F);
-                SolidBrush s = new SolidBrush(System.Drawing.Color.Black);
+                using (Font f = new System.Drawing.Font("宋体",9F))
+                using (SolidBrush s = new SolidBrush(System.Drawing.Color.Black))
                 // The text is centered on a single line and trimmed with an ellipsis if it is too
                 // long.
-                pe.Graphics.DrawString(this.Text, f, s, new System.Drawing.Rectangle(new System.Drawing.Point(0,0), this.Size), new System.Drawing.StringFormat
+                using (System.Drawing.StringFormat format = new System.Drawing.StringFormat
                 {
                     FormatFlags = System.Drawing.StringFormatFlags.NoWrap,
                     LineAlignment = System.Drawing.StringAlignment.Center,
                     Alignment = System.Drawing.StringAlignment.Center,
                     Trimming = System.Drawing.StringTrimming.EllipsisCharacter
-                });
+                })
+                {
+                    pe.Graphics.DrawString(this.Text, f, s, new System.Drawing.Rectangle(new System.Drawing.Point(0,0), this.Size), format);
+                }
              }
         }
 
@@ -221,11 +225,13 @@ namespace flashSpeed
             float[][] nArray2 = new float[5][] { new float[5] { 1f, 0f, 0f, 0f, 0f }, new float[5] { 0f, 1f, 0f, 0f, 0f }, new float[5] { 0f, 0f, 1f, 0f, 0f }, new float[5] { 0f, 0f, 0f, colorAlpha, 0f }, new float[5] { 0f, 0f, 0f, 0f, 1f } };
 
             System.Drawing.Imaging.ColorMatrix matrix = new System.Drawing.Imaging.ColorMatrix(nArray2);
-            System.Drawing.Imaging.ImageAttributes imageAttr = new System.Drawing.Imaging.ImageAttributes();
-            imageAttr.SetColorMatrix(matrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
-            int width = bitmap.Width;
-            int height = bitmap.Height;
-            g.DrawImage(bitmap, new System.Drawing.Rectangle(0, 0, width, height), 0f, 0f, (float)width, (float)height, System.Drawing.GraphicsUnit.Pixel, imageAttr);
+            using (System.Drawing.Imaging.ImageAttributes imageAttr = new System.Drawing.Imaging.ImageAttributes())
+            {
+                imageAttr.SetColorMatrix(matrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
+                int width = bitmap.Width;
+                int height = bitmap.Height;
+                g.DrawImage(bitmap, new System.Drawing.Rectangle(0, 0, width, height), 0f, 0f, (float)width, (float)height, System.Drawing.GraphicsUnit.Pixel, imageAttr);
+            }
         }
     }
 }

@@ -38,6 +38,8 @@ namespace flashSpeed.Tests
 
                 Ui.Call(button, "OnMouseLeave", EventArgs.Empty);
                 Assert.True(Ui.Until(() => Ui.Get<float>(button, "i") == 0f));
+                // Painting the overlay leaves the window's title alone.
+                Assert.Equal("", form.Text);
             }
         }
 
