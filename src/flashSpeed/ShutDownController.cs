@@ -22,6 +22,10 @@ namespace flashSpeed
             {
                 components.Dispose();
             }
+            if (disposing && (fsd != null))
+            {
+                fsd.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -61,6 +61,10 @@ namespace flashSpeed
             {
                 components.Dispose();
             }
+            if (disposing && (fsetting != null))
+            {
+                fsetting.Dispose();
+            }
             base.Dispose(disposing);
         }
 
