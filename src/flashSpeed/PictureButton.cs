@@ -1,9 +1,9 @@
 /*
  * A PictureBox-based image button that fades OverImage in over its Image while the mouse is over
  * it, and fades it out afterwards. Mouse enter and leave each start one of two 20 ms timers. Every
- * tick moves the shared opacity field i by 0.1 within 0 to 1 and repaints. OnPaint draws Image,
- * then OverImage at opacity i, then any Text on top. Entering shows TipInfo as a tooltip, and
- * leaving hides it.
+ * tick moves the shared opacity field overImageAlpha by 0.1 within 0 to 1 and repaints. OnPaint
+ * draws Image, then OverImage at that opacity, then any Text on top. Entering shows TipInfo as a
+ * tooltip, and leaving hides it.
  */
 using ExtendedControl;
 using System;
@@ -27,7 +27,7 @@ namespace flashSpeed
         /// Opacity of the overlay image, kept at one decimal between 0 and 1; both timers and
         /// OnPaint read it.
         /// </summary>
-        float i = 0f;     
+        float overImageAlpha = 0f;     
 
         protected override void Dispose(bool disposing)
         {
@@ -130,17 +130,17 @@ namespace flashSpeed
         #region timer控制透明度
         private void _tmr_start_Tick(object sender, EventArgs e)
         {        
-            // The stop test runs before the step, so the tick that sees 0.9 still raises i to 1.0.
-            // Starting from 0, the fade takes ten ticks, 0.1 through 1.0.
-            if (i >= 0.9f)
+            // The stop test runs before the step, so the tick that sees 0.9 still raises the
+            // opacity to 1.0. Starting from 0, the fade takes ten ticks, 0.1 through 1.0.
+            if (overImageAlpha >= 0.9f)
             {
                 _tmr_start.Stop();
             }
             System.Threading.Thread.Sleep(SpeedShow);
-            i += 0.1f;
+            overImageAlpha += 0.1f;
             // Rounding to one decimal stops float drift from repeated 0.1 additions, so the 0.9
             // test is met exactly; anything above 1 is clamped to 1.
-            i = i > 1 ? 1 : (float)Math.Round(i, 1);
+            overImageAlpha = overImageAlpha > 1 ? 1 : (float)Math.Round(overImageAlpha, 1);
             this.Refresh();
         }
 
@@ -148,14 +148,14 @@ namespace flashSpeed
         {
             // From 1.0 the values step down to 0.1. The tick that sees 0.1 stops the timer and
             // sets 0, and the clamp returns the following -0.1 to 0.
-            if (i <= 0.1f)
+            if (overImageAlpha <= 0.1f)
             {
                 _tmr_end.Stop();
-                i = 0;
+                overImageAlpha = 0;
             }
             System.Threading.Thread.Sleep(SpeedHidden);
-            i -= 0.1f;
-            i = i < 0 ? 0 : (float)Math.Round(i, 1);           
+            overImageAlpha -= 0.1f;
+            overImageAlpha = overImageAlpha < 0 ? 0 : (float)Math.Round(overImageAlpha, 1);           
             this.Refresh();
         }
 
@@ -171,7 +171,7 @@ namespace flashSpeed
             {
                 using (System.Drawing.Bitmap bit = new System.Drawing.Bitmap(_OverImage))
                 {
-                    ChangePictureAlpha(pe.Graphics, bit, i);
+                    ChangePictureAlpha(pe.Graphics, bit, overImageAlpha);
                 }
             }
             if (!string.IsNullOrEmpty(this.Text))
@@ -195,8 +195,8 @@ namespace flashSpeed
 
         protected override void OnMouseEnter(EventArgs e)
         {
-            // Stopping the fade-out first leaves only one timer changing i. Since i is not reset,
-            // the fade-in continues from wherever a fade-out left it.
+            // Stopping the fade-out first leaves only one timer changing the opacity. Since it is
+            // not reset, the fade-in continues from wherever a fade-out left it.
             _tmr_end.Stop();
             _tmr_start.Start();
             isHover = true;
@@ -222,15 +222,15 @@ namespace flashSpeed
         /// </summary>
         private void ChangePictureAlpha(System.Drawing.Graphics g, System.Drawing.Bitmap bitmap, float colorAlpha)
         {
-            float[][] nArray2 = new float[5][] { new float[5] { 1f, 0f, 0f, 0f, 0f }, new float[5] { 0f, 1f, 0f, 0f, 0f }, new float[5] { 0f, 0f, 1f, 0f, 0f }, new float[5] { 0f, 0f, 0f, colorAlpha, 0f }, new float[5] { 0f, 0f, 0f, 0f, 1f } };
+            float[][] colorMatrixItems = new float[5][] { new float[5] { 1f, 0f, 0f, 0f, 0f }, new float[5] { 0f, 1f, 0f, 0f, 0f }, new float[5] { 0f, 0f, 1f, 0f, 0f }, new float[5] { 0f, 0f, 0f, colorAlpha, 0f }, new float[5] { 0f, 0f, 0f, 0f, 1f } };
 
-            System.Drawing.Imaging.ColorMatrix matrix = new System.Drawing.Imaging.ColorMatrix(nArray2);
+            System.Drawing.Imaging.ColorMatrix matrix = new System.Drawing.Imaging.ColorMatrix(colorMatrixItems);
             using (System.Drawing.Imaging.ImageAttributes imageAttr = new System.Drawing.Imaging.ImageAttributes())
             {
                 imageAttr.SetColorMatrix(matrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
                 int width = bitmap.Width;
                 int height = bitmap.Height;
-                g.DrawImage(bitmap, new System.Drawing.Rectangle(0, 0, width, height), 0f, 0f, (float)width, (float)height, System.Drawing.GraphicsUnit.Pixel, imageAttr);
+                g.DrawImage(bitmap, new System.Drawing.Rectangle(0, 0, width, height), 0f, 0f, width, height, System.Drawing.GraphicsUnit.Pixel, imageAttr);
             }
         }
     }

@@ -34,10 +34,10 @@ namespace flashSpeed.Tests
                 form.Show();
 
                 Ui.Call(button, "OnMouseEnter", EventArgs.Empty);
-                Assert.True(Ui.Until(() => Ui.Get<float>(button, "i") == 1f));
+                Assert.True(Ui.Until(() => Ui.Get<float>(button, "overImageAlpha") == 1f));
 
                 Ui.Call(button, "OnMouseLeave", EventArgs.Empty);
-                Assert.True(Ui.Until(() => Ui.Get<float>(button, "i") == 0f));
+                Assert.True(Ui.Until(() => Ui.Get<float>(button, "overImageAlpha") == 0f));
                 // Painting the overlay leaves the window's title alone.
                 Assert.Equal("", form.Text);
             }
