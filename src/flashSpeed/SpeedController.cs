@@ -360,8 +360,7 @@ namespace flashSpeed
             // "150%".
             tb_SpeedValue.Text = string.Format("{0}%", scrollBarValue);
             //设置加速器倍数
-            var speedvalue = Math.Round(scrollBarValue/100, 2);
-            SpeedHelper.SetAcceleratorMul(speedvalue);
+            SpeedHelper.SetAcceleratorMul(Math.Round(scrollBarValue/100, 2));
             // Before the dialog exists, the multiplier is still applied but nothing is mirrored.
             if (fsetting == null) return;
             //同步加速器设置值
